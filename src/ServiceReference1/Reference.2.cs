@@ -4,7 +4,7 @@ namespace Resto.Front.Api.one_cHotelPlugin.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.1chotel.ru/interfaces/restaurant/")]
-    public class ClientIdentificationCardBalance : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ClientIdentificationCardBalance : object, System.ComponentModel.INotifyPropertyChanged {
         private decimal balanceField;
 
         private string clientField;

@@ -85,8 +85,6 @@ namespace Resto.Front.Api.one_cHotelPlugin.ServiceReference1 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Event.Array", Namespace="WebService")]
     public partial class Event : object, System.Runtime.Serialization.IExtensibleDataObject {
         
@@ -860,8 +858,6 @@ namespace Resto.Front.Api.one_cHotelPlugin.ServiceReference1 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GuestFoliosWithTransactions", Namespace="WebService")]
     public partial class GuestFoliosWithTransactions : object, System.Runtime.Serialization.IExtensibleDataObject {
         
@@ -1113,14 +1109,10 @@ namespace Resto.Front.Api.one_cHotelPlugin.ServiceReference1 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ClientIdentificationCardBalance", Namespace="WebService")]
     public partial class ClientIdentificationCardBalance : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        private decimal BalanceField;
         
         private System.Nullable<System.DateTime> CreatedDateField;
         
@@ -1142,16 +1134,6 @@ namespace Resto.Front.Api.one_cHotelPlugin.ServiceReference1 {
             }
             set {
                 this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
-        public decimal Balance {
-            get {
-                return this.BalanceField;
-            }
-            set {
-                this.BalanceField = value;
             }
         }
         

@@ -4,7 +4,7 @@ namespace Resto.Front.Api.one_cHotelPlugin.ServiceReference1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.1chotel.ru/interfaces/restaurant/")]
-    public class GuestFoliosWithTransactions : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GuestFoliosWithTransactions : object, System.ComponentModel.INotifyPropertyChanged {
         
         private GuestItem guestItemField;
         
@@ -1027,7 +1027,7 @@ namespace Resto.Front.Api.one_cHotelPlugin.ServiceReference1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.1chotel.ru/interfaces/restaurant/")]
-    public class Event : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Event : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.DateTime dateField;
         
