@@ -141,6 +141,10 @@ namespace Resto.Front.Api.one_cHotelPlugin.ServiceReference1 {
         
         private System.Nullable<bool> FavouriteField;
         
+        private string CardField;
+        
+        private string RoomField;
+        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
@@ -197,6 +201,26 @@ namespace Resto.Front.Api.one_cHotelPlugin.ServiceReference1 {
             }
             set {
                 this.FavouriteField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string Card {
+            get {
+                return this.CardField;
+            }
+            set {
+                this.CardField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public string Room {
+            get {
+                return this.RoomField;
+            }
+            set {
+                this.RoomField = value;
             }
         }
     }
