@@ -77,15 +77,11 @@ namespace Resto.Front.Api.one_cHotelPlugin
             finally
             {
 
-				// The button is shown again only when vm was supplied; without vm it stays hidden
-				// after the call.
-				if (vm != null)
-				{
+				// The button hidden at the start is shown again after every call.
     Application.Current.Dispatcher.Invoke(() =>
     {
 		one_cotelPaymentTypePlugin.card?.Show();
 	});
-                }
 
 
 

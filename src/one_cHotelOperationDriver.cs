@@ -213,7 +213,11 @@ namespace Resto.Front.Api.one_cHotelPlugin
                         point = item.Split('|')[1];
                 }
             }
-            string resChar = client.ChargeServiceByClientCard(
+            string resChar;
+            // A call that throws leaves the channel unusable, so it is aborted, not closed.
+            try
+            {
+                resChar = client.ChargeServiceByClientCard(
                 dataCardNum,
                 point,
                 Convert.ToDecimal(sum),
@@ -222,6 +226,12 @@ namespace Resto.Front.Api.one_cHotelPlugin
                 chitem,
                 Properties.Settings.Default.Currency,
                 "iiko");
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
             PluginContext.Log.Info(resChar);
             // A null reply is not equal to "" and is also treated as a failure.
             if (resChar != "")
@@ -260,7 +270,10 @@ namespace Resto.Front.Api.one_cHotelPlugin
                         point = item.Split('|')[1];
                 }
             }
-            string resChar = client.ChargeServiceByRoom(
+            string resChar;
+            try
+            {
+                resChar = client.ChargeServiceByRoom(
             dataroomNum,
             System.DateTime.Now,
             Convert.ToDecimal(sum),
@@ -273,6 +286,12 @@ namespace Resto.Front.Api.one_cHotelPlugin
             chitem,
             Properties.Settings.Default.HotelId,
             "iiko");
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
 
             PluginContext.Log.Info(resChar);
             if (resChar != "")
@@ -330,7 +349,17 @@ namespace Resto.Front.Api.one_cHotelPlugin
                     }
 
                     PluginContext.Log.Info("GetHotelGuests " + card);
-                    var guests = client.GetHotelGuests(card, null, Properties.Settings.Default.HotelId);
+                    ServiceReference2.GuestsList guests;
+                    try
+                    {
+                        guests = client.GetHotelGuests(card, null, Properties.Settings.Default.HotelId);
+                    }
+                    catch
+                    {
+                        client.Abort();
+                        throw;
+                    }
+                    client.Close();
                     PluginContext.Log.Info(JsonConvert.SerializeObject(guests));
                     var guestList = new ServiceReference1.GuestsList()
                     {
@@ -368,13 +397,22 @@ namespace Resto.Front.Api.one_cHotelPlugin
                     }
 
                     PluginContext.Log.Info("GetHotelGuestsExt");
-                    var guests = client.GetHotelGuestsExt(
+                    GuestsList guests;
+                    try
+                    {
+                        guests = client.GetHotelGuestsExt(
                         new ServiceReference1.OrderClient()
                         {
                             Card = card
                         },
                         Properties.Settings.Default.HotelId,
                         null);
+                    }
+                    catch
+                    {
+                        client.Abort();
+                        throw;
+                    }
                     client.Close();
                     return guests;
                 }
@@ -408,7 +446,17 @@ namespace Resto.Front.Api.one_cHotelPlugin
                 }
             
                 PluginContext.Log.Info(JsonConvert.SerializeObject(binding, new JsonSerializerSettings() { ReferenceLoopHandling = ReferenceLoopHandling.Ignore }));
-                var guests = client.GetHotelGuests(null, room, Properties.Settings.Default.HotelId);
+                ServiceReference2.GuestsList guests;
+                try
+                {
+                    guests = client.GetHotelGuests(null, room, Properties.Settings.Default.HotelId);
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
+                client.Close();
                 var guestList = new ServiceReference1.GuestsList()
                 {
                     GuestItems = guests.GuestItems.Select(a =>
@@ -448,13 +496,22 @@ namespace Resto.Front.Api.one_cHotelPlugin
                 }
 
                 PluginContext.Log.Info(JsonConvert.SerializeObject(binding, new JsonSerializerSettings() { ReferenceLoopHandling = ReferenceLoopHandling.Ignore }));
-                var guests = client.GetHotelGuestsExt(
+                GuestsList guests;
+                try
+                {
+                    guests = client.GetHotelGuestsExt(
                     new ServiceReference1.OrderClient()
                     {
                         Room = room
                     },
                     Properties.Settings.Default.HotelId,
                     null);
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
                 client.Close();
                 return guests;
             }

@@ -132,6 +132,15 @@ namespace Resto.Front.Api.one_cHotelPlugin
 		/// </remarks>
 		private readonly IDisposable subscriptions;
 		/// <summary>
+		/// Subscriptions to screen changes and cheque printing, released in Dispose.
+		/// </summary>
+		private readonly IDisposable screenSubscription, chequeSubscription;
+		/// <summary>
+		/// True only when InitializeUiDispatcher started the plugin's own WPF Application, which
+		/// is then the only one ShutdownUiDispatcher shuts down.
+		/// </summary>
+		private static bool ownUiDispatcher;
+		/// <summary>
 		/// Static so Helper can hide and show the button while its dialogs are open.
 		/// </summary>
 		public static CardButton card;
@@ -171,7 +180,7 @@ namespace Resto.Front.Api.one_cHotelPlugin
 			InitializeUiDispatcher();
 
 			// Подписываемся на событие, возникающее при каждой смене экрана
-			PluginContext.Notifications.ScreenChanged.Subscribe(this);
+			screenSubscription = PluginContext.Notifications.ScreenChanged.Subscribe(this);
 
 			Application.Current.Dispatcher.Invoke(() =>
 			{
@@ -179,7 +188,7 @@ namespace Resto.Front.Api.one_cHotelPlugin
 
 			// Adds the guest's room and name to the printed cheque for orders that have stored
 			// hotel data.
-			PluginContext.Notifications.CashChequePrinting.Subscribe(CashChequePrinting);
+			chequeSubscription = PluginContext.Notifications.CashChequePrinting.Subscribe(CashChequePrinting);
 		}
 
 		/// <summary>
@@ -213,9 +222,10 @@ namespace Resto.Front.Api.one_cHotelPlugin
 		{
 			if (subscriptions != null)
 				subscriptions.Dispose();
+			screenSubscription?.Dispose();
+			chequeSubscription?.Dispose();
 
-			// Runs even if registration failed, so it relies on Application.Current being
-			// non-null.
+			// Runs even if registration failed; it shuts down only a dispatcher the plugin started.
 			ShutdownUiDispatcher();
 		}
 
@@ -225,7 +235,7 @@ namespace Resto.Front.Api.one_cHotelPlugin
 		private static void InitializeUiDispatcher()
 		{
 			// An existing WPF Application, such as the host's, is reused instead of starting a
-			// second one.
+			// second one, and is left running at Dispose.
 			if (Application.Current != null)
 				return;
 
@@ -252,6 +262,7 @@ namespace Resto.Front.Api.one_cHotelPlugin
 				// WPF requires an STA thread.
 				uiThread.SetApartmentState(ApartmentState.STA);
 				uiThread.Start();
+				ownUiDispatcher = true;
 				// Blocks until Run has raised Startup, so Application.Current is usable by the
 				// code that follows the call.
 				uiThreadStartedSignal.WaitOne();
@@ -262,7 +273,8 @@ namespace Resto.Front.Api.one_cHotelPlugin
 		{
 			// Shutdown is queued asynchronously, so Dispose does not wait for the UI thread to
 			// finish.
-			Application.Current.Dispatcher.BeginInvokeShutdown(System.Windows.Threading.DispatcherPriority.Normal);
+			if (ownUiDispatcher)
+				Application.Current.Dispatcher.BeginInvokeShutdown(System.Windows.Threading.DispatcherPriority.Normal);
 		}
 
 		/// <summary>
