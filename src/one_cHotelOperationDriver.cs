@@ -40,7 +40,7 @@ namespace Resto.Front.Api.one_cHotelPlugin
         /// the record is saved, so if saving fails, the charge stays posted with nothing stored to
         /// reverse it.
         /// </summary>
-        public static void ExecuteOperation(decimal? sum, System.Nullable<System.Guid> orderId,
+        public static void ExecuteOperation(decimal? sum, Guid? orderId,
             IReceiptPrinter printer,
                                             IViewManager viewManager, string DepartCode, IPaymentDataContext context = null)
         {
@@ -60,15 +60,14 @@ namespace Resto.Front.Api.one_cHotelPlugin
                 PluginContext.Log.Error("No PointOfSale configured.");
                 throw new PaymentActionFailedException(ResourceText.DepartCodeFailed);
             }
-            var chitem = string.Empty;
-            chitem = GetItemString(orderId, chitem);
+            var chitem = GetItemString(orderId, string.Empty);
             // orderId.Value throws when orderId is null. Storage must already hold data for the
             // order, normally added by CollectData; if GetData returns null, the next lines throw
             // a NullReferenceException.
-            HotelData Table = Storage.GetData(orderId.Value);
+            HotelData hotelData = Storage.GetData(orderId.Value);
             // Only the first guest is used for the room, even when the lookup returned several.
-            var room = Table.list?.GuestItems.FirstOrDefault()?.Room;
-            var card = Table.Card;
+            var room = hotelData.list?.GuestItems.FirstOrDefault()?.Room;
+            var card = hotelData.Card;
             // A card-based lookup fills both list and Card, so its room, when present, wins and
             // the charge goes by room.
             if (string.IsNullOrEmpty(room) && string.IsNullOrEmpty(card))
@@ -77,8 +76,8 @@ namespace Resto.Front.Api.one_cHotelPlugin
             }
             if (!string.IsNullOrEmpty(room))
             {
-                // Table.current, when set, overrides the first guest's code as the client charged.
-                PayByRoom(room, chitem, sum, Table.current ?? Table.list.GuestItems.FirstOrDefault()?.GuestCode);
+                // hotelData.current, when set, overrides the first guest's code as the client charged.
+                PayByRoom(room, chitem, sum, hotelData.current ?? hotelData.list.GuestItems.FirstOrDefault()?.GuestCode);
 
                 SaveContext(new typeData()
                 {
@@ -131,8 +130,8 @@ namespace Resto.Front.Api.one_cHotelPlugin
                     return new BasicHttpBinding()
                     {
                         MaxBufferSize = Int32.MaxValue,
-                        MaxReceivedMessageSize = 2147483647,
-                        MaxBufferPoolSize = 2147483647,
+                        MaxReceivedMessageSize = Int32.MaxValue,
+                        MaxBufferPoolSize = Int32.MaxValue,
                         Security =
                         {
                             Mode = BasicHttpSecurityMode.TransportCredentialOnly,
@@ -148,8 +147,8 @@ namespace Resto.Front.Api.one_cHotelPlugin
                     return new BasicHttpBinding()
                     {
                         MaxBufferSize = Int32.MaxValue,
-                        MaxReceivedMessageSize = 2147483647,
-                        MaxBufferPoolSize = 2147483647,
+                        MaxReceivedMessageSize = Int32.MaxValue,
+                        MaxBufferPoolSize = Int32.MaxValue,
                     };
                 }
             }
@@ -160,8 +159,8 @@ namespace Resto.Front.Api.one_cHotelPlugin
                     return new BasicHttpsBinding()
                     {
                         MaxBufferSize = Int32.MaxValue,
-                        MaxReceivedMessageSize = 2147483647,
-                        MaxBufferPoolSize = 2147483647,
+                        MaxReceivedMessageSize = Int32.MaxValue,
+                        MaxBufferPoolSize = Int32.MaxValue,
                         Security =
                         {
                             Mode = BasicHttpsSecurityMode.Transport,
@@ -177,8 +176,8 @@ namespace Resto.Front.Api.one_cHotelPlugin
                     return new BasicHttpsBinding()
                     {
                         MaxBufferSize = Int32.MaxValue,
-                        MaxReceivedMessageSize = 2147483647,
-                        MaxBufferPoolSize = 2147483647,
+                        MaxReceivedMessageSize = Int32.MaxValue,
+                        MaxBufferPoolSize = Int32.MaxValue,
                     };
                 }
             }
@@ -188,9 +187,9 @@ namespace Resto.Front.Api.one_cHotelPlugin
         /// Posts a charge to a client card; a negative sum is used for refunds. Any non-empty reply
         /// from the service counts as an error message and is raised as a payment failure.
         /// </summary>
-        private static void PayByCard(string dataCardNum, string chitem, decimal? sum)
+        private static void PayByCard(string cardNum, string chitem, decimal? sum)
         {
-            int qua = 1;
+            int quantity = 1;
             PluginContext.Log.Info("PayByCard");
             PluginContext.Log.Info(Properties.Settings.Default.url);
             var client = new RestaurantInterfacesPortTypeClient(GetBinding(), new EndpointAddress(Properties.Settings.Default.url));
@@ -213,15 +212,15 @@ namespace Resto.Front.Api.one_cHotelPlugin
                         point = item.Split('|')[1];
                 }
             }
-            string resChar;
+            string reply;
             // A call that throws leaves the channel unusable, so it is aborted, not closed.
             try
             {
-                resChar = client.ChargeServiceByClientCard(
-                dataCardNum,
+                reply = client.ChargeServiceByClientCard(
+                cardNum,
                 point,
                 Convert.ToDecimal(sum),
-                qua,
+                quantity,
                 "Заказ из iiko",
                 chitem,
                 Properties.Settings.Default.Currency,
@@ -232,13 +231,13 @@ namespace Resto.Front.Api.one_cHotelPlugin
                 client.Abort();
                 throw;
             }
-            PluginContext.Log.Info(resChar);
+            PluginContext.Log.Info(reply);
             // A null reply is not equal to "" and is also treated as a failure.
-            if (resChar != "")
+            if (reply != "")
             {
                 client.Close();
-                PluginContext.Log.InfoFormat("Err  {0}", resChar);
-                throw new PaymentActionFailedException(resChar);
+                PluginContext.Log.InfoFormat("Err  {0}", reply);
+                throw new PaymentActionFailedException(reply);
             }
             client.Close();
         }
@@ -248,9 +247,9 @@ namespace Resto.Front.Api.one_cHotelPlugin
         /// rule that a non-empty reply means failure. clientId may be null, which is what refunds
         /// pass.
         /// </summary>
-        private static void PayByRoom(string dataroomNum, string chitem, decimal? sum, string clientId)
+        private static void PayByRoom(string roomNum, string chitem, decimal? sum, string clientId)
         {
-            int qua = 1;
+            int quantity = 1;
             PluginContext.Log.Info("PayByRoom");
             PluginContext.Log.Info(Properties.Settings.Default.url);
             var client = new RestaurantInterfacesPortTypeClient(GetBinding(), new EndpointAddress(Properties.Settings.Default.url));
@@ -270,17 +269,17 @@ namespace Resto.Front.Api.one_cHotelPlugin
                         point = item.Split('|')[1];
                 }
             }
-            string resChar;
+            string reply;
             try
             {
-                resChar = client.ChargeServiceByRoom(
-            dataroomNum,
+                reply = client.ChargeServiceByRoom(
+            roomNum,
             System.DateTime.Now,
             Convert.ToDecimal(sum),
             clientId,
             Properties.Settings.Default.Currency,
             point,
-            qua,
+            quantity,
             null,
             "Заказ из iiko",
             chitem,
@@ -293,12 +292,12 @@ namespace Resto.Front.Api.one_cHotelPlugin
                 throw;
             }
 
-            PluginContext.Log.Info(resChar);
-            if (resChar != "")
+            PluginContext.Log.Info(reply);
+            if (reply != "")
             {
                 client.Close();
-                PluginContext.Log.InfoFormat("Err  {0}", resChar);
-                throw new PaymentActionFailedException(resChar);
+                PluginContext.Log.InfoFormat("Err  {0}", reply);
+                throw new PaymentActionFailedException(reply);
             }
             client.Close();
         }
@@ -535,14 +534,13 @@ namespace Resto.Front.Api.one_cHotelPlugin
         /// context, the record comes back default: type 0 with a null number, so the call is made
         /// as a card charge with no card.
         /// </summary>
-        public static void ReturnOperation(decimal sum, System.Guid? orderId, IReceiptPrinter printer, IViewManager viewManager,
+        public static void ReturnOperation(decimal sum, Guid? orderId, IReceiptPrinter printer, IViewManager viewManager,
             string pointOfSale, IPaymentDataContext context)
         {
             var td = GetDataContext(context);
 
             PluginContext.Log.InfoFormat("Card  {0}", td.num);
-            var chitem = string.Empty;
-            chitem = GetItemString(orderId, chitem);
+            var chitem = GetItemString(orderId, string.Empty);
 
             if (td.type == 0)
             {
