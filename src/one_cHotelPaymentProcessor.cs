@@ -58,29 +58,29 @@ namespace Resto.Front.Api.one_cHotelPlugin
                     {
                         return;
                     }
-                    GuestsList roomInfo = null;
+                    GuestsList guests = null;
                     if (searchCard)
                     {
-                        roomInfo = one_cHotelOperationDriver.GetClientCardBalance(data);
+                        guests = one_cHotelOperationDriver.GetClientCardBalance(data);
                         // An empty guest list is treated the same as a failed lookup.
-                        if (roomInfo != null && roomInfo.GuestItems.Count() == 0)
-                            roomInfo = null;
+                        if (guests != null && guests.GuestItems.Count() == 0)
+                            guests = null;
                     }
                     else
                     {
-                        roomInfo = one_cHotelOperationDriver.GetHotelGuests(data);
-                        if (roomInfo != null && roomInfo.GuestItems.Count() == 0)
-                            roomInfo = null;
+                        guests = one_cHotelOperationDriver.GetHotelGuests(data);
+                        if (guests != null && guests.GuestItems.Count() == 0)
+                            guests = null;
                     }
 
-                    if (roomInfo != null)
+                    if (guests != null)
                     {
                         // Card holds whatever was entered, even a room number, so ExecuteOperation
                         // always has a non-empty card value to fall back on.
                         info = new HotelData()
                         {
                             orderId = orderId,
-                            list = roomInfo,
+                            list = guests,
                             Card = data
                         };
 

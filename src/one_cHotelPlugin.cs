@@ -152,19 +152,19 @@ namespace Resto.Front.Api.one_cHotelPlugin
 			// Регистрация платежных систем на сервере.
 			// Рекомендуется регистрировать плагин платежной системы до регистрации любых других плагинов для детерминированности процесса регистрации.
 			// Создание экземпляров плагинов (объектов-обработчиков) и настройка их свойств необходимо проводить внутри конструктора плагина.
-			var pr = new one_cHotelPaymentProcessor();
+			var processor = new one_cHotelPaymentProcessor();
 			// If registration fails the constructor returns early. Then subscriptions stays null,
 			// no UI dispatcher is created and no notifications are subscribed, so Dispose must
 			// tolerate a null subscriptions.
 			try
 			{
 				// Регистрация созданных выше объектов-обработчиков в виде платежных систем на сервере.
-				subscriptions = PluginContext.Operations.RegisterPaymentSystem(pr, false);
+				subscriptions = PluginContext.Operations.RegisterPaymentSystem(processor, false);
 			}
 			catch (PaymentSystemRegistrationException e)
 			{
 				PluginContext.Log.WarnFormat("Payment system '{0}': '{1}' wasn't registered. Reason: {2}",
-					pr.PaymentSystemKey, pr.PaymentSystemName, e.Message);
+					processor.PaymentSystemKey, processor.PaymentSystemName, e.Message);
 				return;
 			}
 
@@ -173,7 +173,7 @@ namespace Resto.Front.Api.one_cHotelPlugin
 			ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => errors == SslPolicyErrors.None;
 			// Подтверждение в логах успешной регистации платежной системы.
 			PluginContext.Log.InfoFormat("Payment system '{0}': '{1}' was successfully registered on server.",
-											pr.PaymentSystemKey, pr.PaymentSystemName);
+											processor.PaymentSystemKey, processor.PaymentSystemName);
 			// Инициализируем Dispatcher для UI потока.
 			// Обработчики событий плагина выполняются в Pool-потоках.
 			// Если плагин не выполняет создание UI или обращения к WPF-объектам, то Dispatcher для UI-потока создавать не нужно.
@@ -201,12 +201,12 @@ namespace Resto.Front.Api.one_cHotelPlugin
 			{
 				// An empty current code selects the first guest in the list; otherwise the guest
 				// whose code matches current is used.
-				var it = row.list.GuestItems.FirstOrDefault(a => string.IsNullOrEmpty(row.current) || a.GuestCode == row.current);
-				if (it != null)
+				var guest = row.list.GuestItems.FirstOrDefault(a => string.IsNullOrEmpty(row.current) || a.GuestCode == row.current);
+				if (guest != null)
 				{
 					var doc = new XElement("doc");
-					doc.Add(new XElement("left", "Комната: " + it.Room));
-					doc.Add(new XElement("left", "Гость: " + it.Guest));
+					doc.Add(new XElement("left", "Комната: " + guest.Room));
+					doc.Add(new XElement("left", "Гость: " + guest.Guest));
 					return new CashCheque() { AfterCheque = doc };
 				}
 			}
