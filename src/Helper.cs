@@ -76,15 +76,11 @@ namespace Resto.Front.Api.one_cHotelPlugin
             }
             finally
             {
-
-				// The button hidden at the start is shown again after every call.
-    Application.Current.Dispatcher.Invoke(() =>
-    {
-		one_cotelPaymentTypePlugin.card?.Show();
-	});
-
-
-
+                // The button hidden at the start is shown again after every call.
+                Application.Current.Dispatcher.Invoke(() =>
+                {
+                    one_cotelPaymentTypePlugin.card?.Show();
+                });
             }
 		}
 	}
